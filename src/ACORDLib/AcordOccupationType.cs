@@ -325,7 +325,7 @@ public enum AcordOccupationType
     [Description("PNT")] [FriendlyName("Employed")]
     Painter_Plasterer,
 
-    [Description("PO")] [FriendlyName("Employedr")]
+    [Description("PO")] [FriendlyName("Employed")]
     Professional_Manager,
 
     [Description("POL")] [FriendlyName("Employed")]
