@@ -52,9 +52,9 @@ public abstract class AcordSerializer
     public virtual ACORD Deserialize(string xml)
     {
         XmlSerializer serializer = GetSerializer();
-        serializer.UnknownAttribute += new XmlAttributeEventHandler(this.OnUnknownAttribute);
-        serializer.UnknownNode += new XmlNodeEventHandler(this.OnUnknownNode);
-        serializer.UnknownElement += new XmlElementEventHandler(this.OnUnknownElement);
+        serializer.UnknownAttribute += OnUnknownAttribute;
+        serializer.UnknownNode += OnUnknownNode;
+        serializer.UnknownElement += OnUnknownElement;
         try
         {
             using StringReader reader = new StringReader(xml);
@@ -62,9 +62,9 @@ public abstract class AcordSerializer
         }
         finally
         {
-            serializer.UnknownAttribute -= new XmlAttributeEventHandler(this.OnUnknownAttribute);
-            serializer.UnknownNode -= new XmlNodeEventHandler(this.OnUnknownNode);
-            serializer.UnknownElement -= new XmlElementEventHandler(this.OnUnknownElement);
+            serializer.UnknownAttribute -= OnUnknownAttribute;
+            serializer.UnknownNode -= OnUnknownNode;
+            serializer.UnknownElement -= OnUnknownElement;
         }
     }
 
