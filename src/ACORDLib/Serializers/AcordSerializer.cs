@@ -27,7 +27,7 @@ public abstract class AcordSerializer
 
     /// <summary>
     /// Builds an XmlSerializer for the ACORD root with the supplied overrides/extra types,
-    /// ready to be passed to the RegisterSerializer static constructor pair.
+    /// ready to be passed to RegisterSerializer from a derived class's static constructor.
     /// </summary>
     protected static XmlSerializer BuildSerializer(
         Type rootType,
